@@ -12,8 +12,9 @@ namespace SelbeBex.Config.Tests
 		public void CrawlerTempDirExistsAndStays()
 		{
 			String dir = Application.GetCrawlerTempDir();
-			Assert.True(Directory.Exists(dir));
+			Directory.Delete(dir, true);
 			Assert.Equal(dir, Application.GetCrawlerTempDir());
+			Assert.True(Directory.Exists(dir));
 		}
 
 		[Fact]
